@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using SolvoRio.Library_Resources;
+
+namespace SolvoRio.RA_Resources
+{
+    public class Win_Form
+    {
+        public static void Open_TabForm(Form fMainForm, string caption, ref Form c, WinForm_Style style)
+        {
+            c.Text = caption;
+            c.MdiParent = fMainForm;
+            c.Show();
+        }
+    }
+}
