@@ -5,11 +5,11 @@ namespace SolvoRio.RA_Resources
 {
     public class Win_Form
     {
-        public static void Open_TabForm(Form fMainForm, string caption, ref Form c, WinForm_Style style)
+        public static void Open_TabForm(Form fMainForm, string caption, ref Form form, WinForm_Style style)
         {
-            c.Text = caption;
-            c.MdiParent = fMainForm;
-            c.Show();
+            form.Text = caption;
+            form.MdiParent = fMainForm;
+            form.Show();
         }
     }
 }
